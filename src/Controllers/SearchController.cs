@@ -1,0 +1,31 @@
+using RPOJECTEAD.Models;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Web;
+using System.Web.Mvc;
+
+namespace RPOJECTEAD.Controllers
+{
+    public class SearchController : Controller
+    {
+        PROJECTEADEntities6 db = new PROJECTEADEntities6();
+        // GET: Search
+        public ActionResult Index()
+        {
+
+            var searchTerm = Request["searchTerm"];
+
+            var name = Session["name"];
+            if (name != null)
+            {
+                List<Product> p = db.Products.Where(m => m.Name.Contains(searchTerm)).ToList();
+                return View(p);
+            }
+            else
+            {
+                return RedirectToAction("LogIn", "Account");
+            }
+        }
+    }
+}

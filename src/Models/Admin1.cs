@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using System.Web;
+
+namespace RPOJECTEAD.Models
+{
+    public interface Admin1
+    {
+        List<Product> productlist();
+        Product find(int id);
+        void add(Product p);
+        void update(Product p);
+        void delete(int id);
+        
+
+    }
+}

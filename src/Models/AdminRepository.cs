@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Web;
+
+namespace RPOJECTEAD.Models
+{
+    public class AdminRepository : Admin1
+    {
+        PROJECTEADEntities6 db = new PROJECTEADEntities6();
+        public List<Product> productlist()
+        {
+            var products = db.Products.ToList();
+            return products;
+        }
+
+        public Product find(int id)
+        {
+            var p = db.Products.Find(id);
+            return p;
+        }
+
+        public void add(Product p)
+        {
+            db.Products.Add(p);
+            db.SaveChanges();
+
+        }
+
+        public void update(Product p)
+        {
+
+
+            db.Entry(p).State = EntityState.Modified;
+            db.SaveChanges();
+        }
+
+        public void delete(int id)
+        {
+            var p = db.Products.Find(id);
+            db.Products.Remove(p);
+            db.SaveChanges();
+        }
+
+    }
+}
