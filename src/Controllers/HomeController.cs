@@ -52,7 +52,7 @@ namespace RPOJECTEAD.Controllers
             var name = Session["name"];
             if (name != null)
             {
-                return RedirectToAction("Search", "Search");
+                return RedirectToAction("Index", "Search");
             }
             else
             {

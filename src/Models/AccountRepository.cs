@@ -35,7 +35,7 @@ namespace RPOJECTEAD.Models
 
         public void Add(Cart c)
         {
-
+            dc.Carts.Add(c);
             dc.SaveChanges();
         }
 
