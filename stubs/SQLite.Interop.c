@@ -9,9 +9,9 @@ static void last_rows_affected(sqlite3_context *c, int n, sqlite3_value **v)
 
 static void charindex(sqlite3_context *c, int n, sqlite3_value **v)
 {
-    const char *find = (void *)sqlite3_value_text(v[0]), *in = (void *)sqlite3_value_text(v[1]);
+    const char *find = (void *)sqlite3_value_text(v[0]), *in = (void *)sqlite3_value_text(v[1]), *at;
     if (find && in)
-        sqlite3_result_int(c, strstr(in, find) ? strstr(in, find) - in + 1 : 0);
+        sqlite3_result_int(c, (at = strstr(in, find)) ? at - in + 1 : 0);
 }
 
 int sqlite3_open_interop(char *name, char *vfs, int flags, int ext, sqlite3 **db)
