@@ -5,7 +5,6 @@ using Xunit;
 
 namespace RPOJECTEAD.Tests;
 
-// Against the site that ./start serves, and its SQLite file.
 public class Tests
 {
     HttpClient site = new HttpClient { BaseAddress = new Uri("http://127.0.0.1:8080") };
@@ -25,6 +24,7 @@ public class Tests
         p.Price = 15;
         admin.update(p);
         Assert.Equal(15, new AdminRepository().find(p.PId).Price);
+        admin.delete(p.PId);
         admin.delete(p.PId);
         Assert.Null(admin.find(p.PId));
     }

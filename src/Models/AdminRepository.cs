@@ -39,7 +39,7 @@ namespace RPOJECTEAD.Models
         public void delete(int id)
         {
             var p = db.Products.Find(id);
-            db.Products.Remove(p);
+            if (p != null) db.Products.Remove(p);
             db.SaveChanges();
         }
 
