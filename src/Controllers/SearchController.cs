@@ -19,8 +19,7 @@ namespace RPOJECTEAD.Controllers
             var name = Session["name"];
             if (name != null)
             {
-                List<Product> p = db.Products.Where(m => m.Name.Contains(searchTerm)).ToList();
-                return View(p);
+                return View(db.Products.Where(m => m.Name.Contains(searchTerm)).ToList());
             }
             else
             {

@@ -15,22 +15,19 @@ namespace RPOJECTEAD.Models
 
         public List<Customer> customerlist()
         {
-            var users = dc.Customers.ToList();
-            return users;
+            return dc.Customers.ToList();
         }
 
 
         public List<Admin> adminlist()
         {
 
-            var admin = dc.Admins.ToList();
-            return admin;
+            return dc.Admins.ToList();
         }
 
         public List<Order> orderlist()
         {
-            var o = dc.Orders.ToList();
-            return o;
+            return dc.Orders.ToList();
         }
 
         public void Add(Cart c)

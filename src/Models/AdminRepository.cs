@@ -11,14 +11,12 @@ namespace RPOJECTEAD.Models
         PROJECTEADEntities6 db = new PROJECTEADEntities6();
         public List<Product> productlist()
         {
-            var products = db.Products.ToList();
-            return products;
+            return db.Products.ToList();
         }
 
         public Product find(int id)
         {
-            var p = db.Products.Find(id);
-            return p;
+            return db.Products.Find(id);
         }
 
         public void add(Product p)
