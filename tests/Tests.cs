@@ -18,7 +18,7 @@ public class Tests
     [Fact]
     public void ProductsAreAddedFoundUpdatedAndDeleted()
     {
-        Admin1 admin = new AdminRepository();
+        IAdminRepository admin = new AdminRepository();
         var p = new Product();
         admin.add(p);
         p.Price = 15;

@@ -5,7 +5,7 @@ namespace RPOJECTEAD.Controllers
 {
     public class CustomerController : Controller
     {
-        Admin1 admin = new AdminRepository();
+        IAdminRepository admin = new AdminRepository();
         public ActionResult Men()
         {
             return Category("Men");

@@ -6,7 +6,7 @@ using System.Web;
 
 namespace RPOJECTEAD.Models
 {
-    public class AdminRepository : Admin1
+    public class AdminRepository : IAdminRepository
     {
         PROJECTEADEntities6 db = new PROJECTEADEntities6();
         public List<Product> productlist()

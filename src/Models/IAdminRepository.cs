@@ -3,7 +3,7 @@ using System.Web;
 
 namespace RPOJECTEAD.Models
 {
-    public interface Admin1
+    public interface IAdminRepository
     {
         List<Product> productlist();
         Product find(int id);
